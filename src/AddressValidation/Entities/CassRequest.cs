@@ -1,0 +1,12 @@
+namespace DataMatch.AddressVerification.Entities
+{
+    public class CassRequest
+    {
+        public CassRequest(string city)
+        {
+            City = city;
+        }
+
+        public string City { get; }
+    }
+}

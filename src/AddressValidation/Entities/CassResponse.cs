@@ -1,0 +1,7 @@
+namespace DataMatch.AddressVerification.Entities
+{
+    public class CassResponse
+    {
+        public CassAddress[] Responses { get; set; }
+    }
+}

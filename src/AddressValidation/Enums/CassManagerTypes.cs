@@ -1,0 +1,7 @@
+namespace DataMatch.AddressVerification.Enums
+{
+    public enum CassManagerTypes
+    {
+        Base
+    }
+}
